@@ -1,0 +1,248 @@
+using System;
+using System.Data;
+using SengGuipin;
+using galdeLia;
+using System.Reflection;
+using System.Text.RegularExpressions;
+
+namespace galdeLia
+{
+    public class BLIntegral
+    {
+		#region //添加数据
+		/// <summary>
+        /// 添加数据
+        /// </summary>
+        /// <param name="Md">添加数据实体</param>
+        public static void Insert(Md_Integral Md)
+        {
+
+            Type t = typeof(Md_Integral);
+            string strtemp1 = "";
+            string strtemp2 = "";
+            string strtemp3 = "";
+
+            PropertyInfo[] p = t.GetProperties();
+            for (int i = 0; i < p.Length; i++)
+            {
+                PropertyInfo info = p[i];
+                if (info.GetValue(Md, null) != null)
+                {
+                    strtemp1 = strtemp1 + info.Name + "╁@╁";
+                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
+                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                }
+            }
+
+            if (strtemp1.Length > 0)
+            {
+                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
+                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
+                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+            }
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+
+            arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
+            string insertTable = clsService.InsertTable(arrField, arrValue, "Integral");
+            if (insertTable != "ok")
+            {
+                Md_System_Log log = new Md_System_Log();
+                log.LogContent = clsCommon.FilterHTML(insertTable.Replace("no", ""));
+                log.Logtype = 1;
+                log.UserId = 0;
+                BLSystem_Log.Insert(log);
+            }
+
+        }
+        /// <summary>
+        /// 添加数据
+        /// </summary>
+        /// <param name="Md">添加数据实体</param>
+        /// <param name="IsStr">是否返回执行结果</param>
+        public static string Insert(Md_Integral Md,bool IsStr)
+        {
+
+            Type t = typeof(Md_Integral);
+            string strtemp1 = "";
+            string strtemp2 = "";
+            string strtemp3 = "";
+
+            PropertyInfo[] p = t.GetProperties();
+            for (int i = 0; i < p.Length; i++)
+            {
+                PropertyInfo info = p[i];
+                if (info.GetValue(Md, null) != null)
+                {
+                    strtemp1 = strtemp1 + info.Name + "╁@╁";
+                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
+                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                }
+            }
+
+            if (strtemp1.Length > 0)
+            {
+                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
+                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
+                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+            }
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+
+            arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
+            string intStr = clsService.InsertTable(arrField, arrValue, "Integral", true);
+            return intStr;
+
+        }
+        public static void Insert(string[] arrField, string[] arrValue)
+        {
+            clsService.InsertTable(arrField, arrValue, "Integral");
+		}
+        #endregion
+		
+		#region //修改数据
+        /// <summary>
+        /// 根据条件修改表中记录
+        /// </summary>
+        /// <param name="arrField">字段名称数组</param>
+        /// <param name="arrValue">字段值数组</param>
+        /// <param name="strWhere">更新条件</param>
+		public static void Update(string[] arrField, string[] arrValue, string strWhere)
+        {
+            clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
+        }
+        /// <summary>
+        /// 修改数据
+        /// </summary>
+        /// <param name="Md">修改数据实体</param>
+        /// <param name="strWhere">更新条件</param>
+        public static void Update(Md_Integral Md, string strWhere)
+        {
+
+            Type t = typeof(Md_Integral);
+            string strtemp1 = "";
+            string strtemp2 = "";
+            string strtemp3 = "";
+
+            PropertyInfo[] p = t.GetProperties();
+            for (int i = 0; i < p.Length; i++)
+            {
+                PropertyInfo info = p[i];
+                if (info.GetValue(Md, null) != null)
+                {
+                    strtemp1 = strtemp1 + info.Name + "╁@╁";
+                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
+                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                }
+            }
+
+            if (strtemp1.Length > 0)
+            {
+                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
+                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
+                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+            }
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+
+            arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
+            string insertTable = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
+            if (insertTable != "ok")
+            {
+                Md_System_Log log = new Md_System_Log();
+                log.LogContent = clsCommon.FilterHTML(insertTable.Replace("no", ""));
+                log.Logtype = 1;
+                log.UserId = 0;
+                BLSystem_Log.Insert(log);
+            }
+
+        }
+        /// <summary>
+        /// 修改数据
+        /// </summary>
+        /// <param name="Md">修改数据实体</param>
+        /// <param name="strWhere">更新条件</param>
+        /// <param name="IsStr">是否返回执行结果</param>
+        public static string Update(Md_Integral Md, string strWhere, bool IsStr)
+        {
+
+            Type t = typeof(Md_Integral);
+            string strtemp1 = "";
+            string strtemp2 = "";
+            string strtemp3 = "";
+
+            PropertyInfo[] p = t.GetProperties();
+            for (int i = 0; i < p.Length; i++)
+            {
+                PropertyInfo info = p[i];
+                if (info.GetValue(Md, null) != null)
+                {
+                    strtemp1 = strtemp1 + info.Name + "╁@╁";
+                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
+                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                }
+            }
+
+            if (strtemp1.Length > 0)
+            {
+                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
+                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
+                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+            }
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+
+            arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
+            string intStr = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral", true);
+            return intStr;
+        }
+        #endregion
+
+        /// <summary>
+        /// 根据条件返回DataTable表
+        /// </summary>
+        /// <param name="strTableName">表名称</param>
+        /// <param name="strWhere">查询条件</param>
+        /// <param name="strFile">字段名称（形如：&quot;UId,UName&quot;）</param>
+        /// <returns>DataTable表</returns>
+		public static DataTable getDtb(string strTableName, string strWhere, string strFile)
+        {
+
+            DataTable DT = new DataTable();
+            DT = clsService.GetTable(strTableName, "Integral " + strWhere, strFile).Tables[strTableName];
+            return DT;
+        }
+        /// <summary>
+        /// 根据条件返回DataTable表
+        /// </summary>
+        /// <param name="strWhere">查询条件</param>
+        /// <param name="intNow">查询列表首位（形如：0,1,2...）</param>
+        /// <param name="intCount">查询数量</param>
+        /// <param name="arrFile">字段名称（形如：new string[]{&quot;UId&quot;,&quot;UName&quot;}）</param>
+        /// <returns>DataTable表</returns>
+        public static DataTable getDtb(string strWhere, int intNow, int intCount, string[] arrFile)
+        {
+
+            DataTable DT = new DataTable();
+            DT = clsService.GetTable("Integral " + strWhere, intCount, intNow, arrFile);
+            return DT;
+        }
+
+        #region //删除数据
+        /// <summary>
+        /// 根据条件删除数据
+        /// </summary>
+        /// <param name="strWhere">删除条件</param>
+        public static void Delete(string strWhere)
+        {
+            clsService.DeleteTable("Integral " + strWhere);
+        }
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Text.RegularExpressions;
+using MiteTo;
+
+namespace galdeLia
+{
+    public class BLJifo
+    {
+        #region 插入方法：Insert(Md_Jifo Md)
+        public static void Insert(Md_Jifo Md)
+        {
+            Type ObjectType = typeof(Md_Jifo);
+            string strField = "";
+            string strValue = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo pi in ObjectType.GetProperties())
+            {
+                if (pi.GetValue(Md, null) != null)
+                {
+                    strField += pi.Name + "╁@╁";
+                    strValue += pi.GetValue(Md, null) + "╁@╁";
+                    strType += pi.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strField.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strField, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrType = Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Str = clsService.InsertTable(arrField, arrValue, "Jifo");
+            if (Str != "ok")
+            {
+                Md_System_Log Md_Log = new Md_System_Log();
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Md_Log.Logtype = 1;
+                Md_Log.UserId = 0;
+                BLSystem_Log.Insert(Md_Log);
+            }
+        }
+        #endregion
+        #region 插入方法：Insert(Md_Jifo Md,bool IsStr)
+        public static string Insert(Md_Jifo Md, bool IsStr)
+        {
+            Type ObjectType = typeof(Md_Jifo);
+            string strField = "";
+            string strValue = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo pi in ObjectType.GetProperties())
+            {
+                if (pi.GetValue(Md, null) != null)
+                {
+                    strField += pi.Name + "╁@╁";
+                    strValue += pi.GetValue(Md, null) + "╁@╁";
+                    strType += pi.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strField.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strField, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrType = Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Str = clsService.InsertTable(arrField, arrValue, "Jifo", true);
+            return Str;
+        }
+        #endregion
+        #region 插入方法：Insert(string[] arrField,string[] arrValue)
+        public static void Insert(string[] arrField, string[] arrValue)
+        {
+            clsService.InsertTable(arrField, arrValue, "Jifo");
+        }
+        #endregion
+        #region 更新方法：Update(string[] arrField,string[] arrValue,string strWhere)
+        public static void Update(string[] arrField, string[] arrValue, string strWhere)
+        {
+            clsService.UpdateTable(arrField, arrValue, strWhere, "Jifo");
+        }
+        #endregion
+        #region 更新方法：Update(Md_Jifo Md,string strWhere)
+        public static void Update(Md_Jifo Md, string strWhere)
+        {
+            Type ObjectType = typeof(Md_Jifo);
+            string strField = "";
+            string strValue = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo pi in ObjectType.GetProperties())
+            {
+                if (pi.GetValue(Md, null) != null)
+                {
+                    strField += pi.Name + "╁@╁";
+                    strValue += pi.GetValue(Md, null) + "╁@╁";
+                    strType += pi.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strField.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strField, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrType = Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Str = clsService.UpdateTable(arrField, arrValue, strWhere, "Jifo");
+            if (Str != "ok")
+            {
+                Md_System_Log Md_Log = new Md_System_Log();
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Md_Log.Logtype = 1;
+                Md_Log.UserId = 0;
+                BLSystem_Log.Insert(Md_Log);
+            }
+        }
+        #endregion
+        #region 更新方法：Update(Md_Jifo Md,string strWhere,bool IsStr)
+        public static string Update(Md_Jifo Md, string strWhere, bool IsStr)
+        {
+            Type ObjectType = typeof(Md_Jifo);
+            string strField = "";
+            string strValue = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo pi in ObjectType.GetProperties())
+            {
+                if (pi.GetValue(Md, null) != null)
+                {
+                    strField += pi.Name + "╁@╁";
+                    strValue += pi.GetValue(Md, null) + "╁@╁";
+                    strType += pi.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strField.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strField, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrType = Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Str = clsService.UpdateTable(arrField, arrValue, strWhere, "Jifo", true);
+            return Str;
+        }
+        #endregion
+
+        #region 得到某个表DataTable方法：getDtb(string strTableName,string strWhere,string strFile)
+        public static DataTable getDtb(string strTableName, string strWhere, string strFile)
+        {
+            DataTable dt = new DataTable();
+            dt = clsService.GetTable(strTableName, "Jifo " + strWhere, strFile).Tables[strTableName];
+            return dt;
+        }
+        #endregion
+
+        #region 得到某个表DataTable方法：getDtb(string strWhere,int intNow,int intCount,string[] arrFile)
+        public static DataTable getDtb(string strWhere, int intNow, int intCount,string[] arrFile)
+        {
+            DataTable dt = new DataTable();
+            dt = clsService.GetTable("Jifo " + strWhere, intCount, intNow, arrFile);
+            return dt;
+        }
+        #endregion
+
+        #region 删除方法：Delete(string strWhere)
+        public static void Delete(string strWhere)
+        {
+            clsService.DeleteTable("Jifo " + strWhere);
+        }
+        #endregion
+    }
+}

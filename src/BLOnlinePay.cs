@@ -1,0 +1,235 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using SengGuipin;
+
+namespace galdeLia
+{
+    public class BLOnlinePay
+    {
+        #region 方法
+
+        #region 增加
+        /// <summary>
+        /// 增加OnlinePay
+        /// </summary>
+        /// <param name="Md"></param>
+        public static void Insert(Md_OnlinePay Md)
+        {
+            Type mt = typeof(Md_OnlinePay);
+            string strCloumn = "";
+            string strValue = "";
+            string strCloumnType = "";
+            PropertyInfo[] Properties = mt.GetProperties();
+            foreach (PropertyInfo Property in Properties)
+            {
+                if (Property.GetValue(Md, null) != null)
+                {
+                    strCloumn = strCloumn + Property.Name + "╁@╁";
+                    strValue = strValue + Property.GetValue(Md, null) + "╁@╁";
+                    strCloumnType = strCloumnType + Property.PropertyType.FullName + "╁@╁";
+
+                }
+            }
+            if (strCloumn.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strCloumn = strCloumn.Substring(0, strCloumn.Length - 3);
+                strCloumnType = strCloumnType.Substring(0, strCloumnType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strCloumn, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrValueType);
+
+            string errmsg = clsService.InsertTable(arrField, arrValue, "OnlinePay");
+
+            //log
+            if (errmsg != "ok")
+            {
+                Md_System_Log LogMd = new Md_System_Log();
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Replace("no", ""));
+                LogMd.Logtype = 1;
+                LogMd.UserId = 0;
+                BLSystem_Log.Insert(LogMd);
+            }
+        }
+        public static string Insert(Md_OnlinePay Md, bool IsStr)
+        {
+            Type mt = typeof(Md_OnlinePay);
+            string strCloumn = "";
+            string strValue = "";
+            string strCloumnType = "";
+            PropertyInfo[] Properties = mt.GetProperties();
+            foreach (PropertyInfo Property in Properties)
+            {
+                if (Property.GetValue(Md, null) != null)
+                {
+                    strCloumn = strCloumn + Property.Name + "╁@╁";
+                    strValue = strValue + Property.GetValue(Md, null) + "╁@╁";
+                    strCloumnType = strCloumnType + Property.PropertyType.FullName + "╁@╁";
+
+                }
+            }
+            if (strCloumn.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strCloumn = strCloumn.Substring(0, strCloumn.Length - 3);
+                strCloumnType = strCloumnType.Substring(0, strCloumnType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strCloumn, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrValueType);
+
+            string errmsg = clsService.InsertTable(arrField, arrValue, "OnlinePay", true);
+
+            return errmsg;
+
+        }
+        /// <summary>
+        /// 增加OnlinePay
+        /// </summary>
+        /// <param name="arrField"></param>
+        /// <param name="arrValue"></param>
+        public static void Insert(string[] arrField, string[] arrValue)
+        {
+            clsService.InsertTable(arrField, arrValue, "OnlinePay");
+        }
+        #endregion
+
+        #region 更新
+        /// <summary>
+        /// 更新OnlinePay
+        /// </summary>
+        /// <param name="arrField"></param>
+        /// <param name="arrValue"></param>
+        /// <param name="strWhere"></param>
+        public static void Update(string[] arrField, string[] arrValue, string strWhere)
+        {
+            clsService.UpdateTable(arrField, arrValue, strWhere, "OnlinePay");
+        }
+        /// <summary>
+        /// 更新OnlinePay
+        /// </summary>
+        /// <param name="Md"></param>
+        /// <param name="strWhere"></param>
+        public static void Update(Md_OnlinePay Md, string strWhere)
+        {
+            Type mt = typeof(Md_OnlinePay);
+            string strCloumn = "";
+            string strValue = "";
+            string strCloumnType = "";
+            PropertyInfo[] Properties = mt.GetProperties();
+            foreach (PropertyInfo Property in Properties)
+            {
+                if (Property.GetValue(Md, null) != null)
+                {
+                    strCloumn = strCloumn + Property.Name + "╁@╁";
+                    strValue = strValue + Property.GetValue(Md, null) + "╁@╁";
+                    strCloumnType = strCloumnType + Property.PropertyType.FullName + "╁@╁";
+
+                }
+            }
+            if (strCloumn.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strCloumn = strCloumn.Substring(0, strCloumn.Length - 3);
+                strCloumnType = strCloumnType.Substring(0, strCloumnType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strCloumn, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrValueType);
+
+            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "OnlinePay");
+
+            if (errmsg != "ok")
+            {
+                Md_System_Log LogMd = new Md_System_Log();
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Replace("no", ""));
+                LogMd.Logtype = 1;
+                LogMd.UserId = 0;
+                BLSystem_Log.Insert(LogMd);
+            }
+        }
+        public static string Update(Md_OnlinePay Md, string strWhere, bool IsStr)
+        {
+            Type mt = typeof(Md_OnlinePay);
+            string strCloumn = "";
+            string strValue = "";
+            string strCloumnType = "";
+            PropertyInfo[] Properties = mt.GetProperties();
+            foreach (PropertyInfo Property in Properties)
+            {
+                if (Property.GetValue(Md, null) != null)
+                {
+                    strCloumn = strCloumn + Property.Name + "╁@╁";
+                    strValue = strValue + Property.GetValue(Md, null) + "╁@╁";
+                    strCloumnType = strCloumnType + Property.PropertyType.FullName + "╁@╁";
+
+                }
+            }
+            if (strCloumn.Length > 0)
+            {
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strCloumn = strCloumn.Substring(0, strCloumn.Length - 3);
+                strCloumnType = strCloumnType.Substring(0, strCloumnType.Length - 3);
+            }
+            string[] arrField = Regex.Split(strCloumn, "╁@╁");
+            string[] arrValue = Regex.Split(strValue, "╁@╁");
+            string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrValueType);
+
+            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "OnlinePay", true);
+
+            return errmsg;
+
+        }
+        #endregion
+
+        #region 读取
+        /// <summary>
+        /// 输出datatable
+        /// </summary>
+        /// <param name="strTableName"></param>
+        /// <param name="strWhere"></param>
+        /// <param name="strFile"></param>
+        /// <returns></returns>
+        public static DataTable getDtb(string strTableName, string strWhere, string strFile)
+        {
+            DataTable dtb = new DataTable();
+            dtb = clsService.GetTable(strTableName, "OnlinePay " + strWhere, strFile).Tables[strTableName];
+            return dtb;
+        }
+        /// <summary>
+        /// 输出DATATABLE
+        /// </summary>
+        /// <param name="strWhere"></param>
+        /// <param name="intNow"></param>
+        /// <param name="intCount"></param>
+        /// <param name="arrFile"></param>
+        /// <returns></returns>
+        public static DataTable getDtb(string strWhere, int intNow, int intCount, string[] arrFile)
+        {
+            DataTable dtb = new DataTable();
+            dtb = clsService.GetTable("OnlinePay " + strWhere, intCount, intNow, arrFile);
+            return dtb;
+        }
+        #endregion
+
+        #region 删除
+        /// <summary>
+        /// 删除BLOnlinePay
+        /// </summary>
+        /// <param name="strWhere"></param>
+        public static void Delete(string strWhere)
+        {
+            clsService.DeleteTable("OnlinePay " + strWhere);
+        }
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Data;
+using MiteTo;
+
+namespace galdeLia
+{
+    /// <summary>
+    /// BLproClass 的摘要说明
+    /// </summary>
+    [Serializable]
+    public class BLproClass
+    {
+        // 插入一条记录 
+        public static void Insert(Md_proClass Md)
+        {
+            Type tObDB = typeof(Md_proClass);
+            string strTableName = "";
+            string strParam = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            {
+                if (p.GetValue(Md, null) != null)
+                {
+                    strTableName += p.Name + "╁@╁";
+                    strParam += p.GetValue(Md, null) + "╁@╁";
+                    strType += p.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strTableName.Length > 0)
+            {
+                strParam = strParam.Substring(0, strParam.Length - 3);
+                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
+            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, strTypes);
+            string Msg = clsService.InsertTable(arrFiled, arrValue, "proClass");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
+        }
+        // 插入一条记录 
+        // 参数2：是否取得sql
+        public static string Insert(Md_proClass Md,bool IsStr)
+        {
+            Type tObDB = typeof(Md_proClass);
+            string strTableName = "";
+            string strParam = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            {
+                if (p.GetValue(Md, null) != null)
+                {
+                    strTableName += p.Name + "╁@╁";
+                    strParam += p.GetValue(Md, null) + "╁@╁";
+                    strType += p.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strTableName.Length > 0)
+            {
+                strParam = strParam.Substring(0, strParam.Length - 3);
+                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
+            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, strTypes);
+            string Msg = clsService.InsertTable(arrFiled, arrValue, "proClass",true);
+            return Msg;
+        }
+        public static void Insert(string[] arrField, string[] arrValue)
+        {
+            clsService.InsertTable(arrField, arrValue, "proClass");
+        }
+        // 更新一条记录 
+        // 参数1：更新值
+        // 参数2：更新条件
+        public static void Update(string[] arrField, string[] arrValue, string strWhere)
+        {
+            clsService.UpdateTable(arrField, arrValue, strWhere, "proClass");
+        }
+        /// <summary>
+        /// 更新一条记录 
+        /// </summary>
+        /// <param name="Md">实体类</param>
+        /// <param name="strWhere">更新条件</param>
+        public static void Update(Md_proClass Md, string strWhere)
+        {
+            Type tObDB = typeof(Md_proClass);
+            string strTableName = "";
+            string strParam = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            {
+                if (p.GetValue(Md, null) != null)
+                {
+                    strTableName += p.Name + "╁@╁";
+                    strParam += p.GetValue(Md, null) + "╁@╁";
+                    strType += p.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strTableName.Length > 0)
+            {
+                strParam = strParam.Substring(0, strParam.Length - 3);
+                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
+            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, strTypes);
+            string Msg = clsService.UpdateTable(arrFiled, arrValue, strWhere, "proClass");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
+        }
+        /// <summary>
+        /// 更新一条记录 
+        /// </summary>
+        /// <param name="Md">实体类</param>
+        /// <param name="strWhere">更新条件</param>
+        /// <param name="IsStr">是否取得sql</param>
+        public static string Update(Md_proClass Md, string strWhere,bool IsStr)
+        {
+            Type tObDB = typeof(Md_proClass);
+            string strTableName = "";
+            string strParam = "";
+            string strType = "";
+            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            {
+                if (p.GetValue(Md, null) != null)
+                {
+                    strTableName += p.Name + "╁@╁";
+                    strParam += p.GetValue(Md, null) + "╁@╁";
+                    strType += p.PropertyType.FullName + "╁@╁";
+                }
+            }
+            if (strTableName.Length > 0)
+            {
+                strParam = strParam.Substring(0, strParam.Length - 3);
+                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strType = strType.Substring(0, strType.Length - 3);
+            }
+            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
+            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, strTypes);
+            string Msg = clsService.UpdateTable(arrFiled, arrValue, strWhere, "proClass",true);
+            return Msg;
+        }
+        // 得到一张DataTable 
+        // 参数1：表名
+        // 参数2：SQL
+        // 参数3：Xml地址
+        public static DataTable getDtb(string strTableName, string strWhere, string strFile)
+        {
+            DataTable dt = new DataTable();
+            dt = clsService.GetTable(strTableName, "proClass " + strWhere, strFile).Tables[strTableName];
+            return dt;
+        }
+        // 得到一张DataTable 
+        // 参数1：SQL
+        // 参数2：当前页
+        // 参数3：每页条数
+        // 参数4：xml文件地址
+        public static DataTable getDtb(string strWhere, int intNow, int intCount, string[] arrFile)
+        {
+            DataTable dt = new DataTable();
+            dt = clsService.GetTable("proClass " + strWhere, intCount, intNow, arrFile);
+            return dt;
+        }
+        // 删除一条记录
+        // 参数1：删除条件
+        public static void Delete(string strWhere)
+        {
+            clsService.DeleteTable("proClass " + strWhere);
+        }
+    }
+}
