@@ -1,5 +1,5 @@
 using System;
-using MiteTo;
+using SengGuipin;
 using System.Reflection;
 using System.Data;
 namespace galdeLia

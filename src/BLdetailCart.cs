@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
-using MiteTo;
+using SengGuipin;
 
 namespace galdeLia
 {

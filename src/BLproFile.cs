@@ -2,7 +2,7 @@ using System;
 using System.Text.RegularExpressions;
 using System.Data;
 using System.Reflection;
-using MiteTo;
+using SengGuipin;
 namespace galdeLia
 {
     public class BLproFile

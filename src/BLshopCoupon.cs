@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using MiteTo;
+using SengGuipin;
 
 namespace galdeLia
 {

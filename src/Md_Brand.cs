@@ -1,5 +1,5 @@
 using System;
-using MiteTo;
+using SengGuipin;
 
 namespace galdeLia
 {
