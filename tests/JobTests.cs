@@ -18,7 +18,6 @@ namespace galdeLia.Tests
 
         private static void addAddr(int intUserId, string strName)
         {
-            BLAddr.Delete("where UserId=" + intUserId + " and AUserName='" + strName + "'");
             BLAddr.Insert(new Md_Addr { UserId = intUserId, AUserName = strName });
         }
 

@@ -14,11 +14,6 @@ namespace galdeLia.Tests
     /// </summary>
     public class RuleTests
     {
-        private static DataTable getLogAfter(int intUId)
-        {
-            return BLSystem_Log.getDtb("log", "where UId>" + intUId + " order by UId", "*");
-        }
-
         [Fact]
         public void A_refused_write_is_logged_without_html_and_throws_nothing()
         {
@@ -28,7 +23,7 @@ namespace galdeLia.Tests
             BLAddr.Insert(new Md_Addr { UserId = 9101, AUserName = new string('x', 300) });
             BLAddr.Update(new Md_Addr { Acity = "x" }, "where <b>bad</b>");
 
-            DataTable DtLog = getLogAfter(intLast);
+            DataTable DtLog = BLSystem_Log.getDtb("log", "where UId>" + intLast + " order by UId", "*");
             Assert.Equal(2, DtLog.Rows.Count);
             Assert.Contains("Data too long for column 'AUserName'", (string)DtLog.Rows[0]["LogContent"]);
             Assert.Contains("near 'bad'", (string)DtLog.Rows[1]["LogContent"]);
