@@ -34,6 +34,7 @@ CREATE TABLE IF NOT EXISTS `BBsBase` (
   `webKey` VARCHAR(255),
   `webDescription` TEXT,
   `webBottom` TEXT,
+  `webAnn` TEXT,
   `webLogo` VARCHAR(255),
   `DelChild` DOUBLE,
   `DelTheme` DOUBLE,
@@ -41,6 +42,8 @@ CREATE TABLE IF NOT EXISTS `BBsBase` (
   `bbsChild` DOUBLE,
   `bbsTheme` DOUBLE
 );
+-- 早先建的库补上网站公告列
+ALTER TABLE `BBsBase` ADD COLUMN IF NOT EXISTS `webAnn` TEXT AFTER `webBottom`;
 
 CREATE TABLE IF NOT EXISTS `Bbscat` (
   `BCId` INT AUTO_INCREMENT PRIMARY KEY,

@@ -49,7 +49,7 @@ namespace galdeLia
             if (errmsg != "ok")
             {
                 Md_System_Log LogMd = new Md_System_Log();
-                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Replace("no", ""));
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Substring(2));
                 LogMd.Logtype = 1;
                 LogMd.UserId = 0;
                 BLSystem_Log.Insert(LogMd);
@@ -95,7 +95,16 @@ namespace galdeLia
         /// <param name="arrValue"></param>
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "Assembly");
+            string errmsg = clsService.InsertTable(arrField, arrValue, "Assembly");
+            //log
+            if (errmsg != "ok")
+            {
+                Md_System_Log LogMd = new Md_System_Log();
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Substring(2));
+                LogMd.Logtype = 1;
+                LogMd.UserId = 0;
+                BLSystem_Log.Insert(LogMd);
+            }
         }
         #endregion
 
@@ -108,7 +117,15 @@ namespace galdeLia
         /// <param name="strWhere"></param>
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "Assembly");
+            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "Assembly");
+            if (errmsg != "ok")
+            {
+                Md_System_Log LogMd = new Md_System_Log();
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Substring(2));
+                LogMd.Logtype = 1;
+                LogMd.UserId = 0;
+                BLSystem_Log.Insert(LogMd);
+            }
         }
         /// <summary>
         /// 更新Assembly
@@ -148,7 +165,7 @@ namespace galdeLia
             if (errmsg != "ok")
             {
                 Md_System_Log LogMd = new Md_System_Log();
-                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Replace("no", ""));
+                LogMd.LogContent = clsCommon.FilterHTML(errmsg.Substring(2));
                 LogMd.Logtype = 1;
                 LogMd.UserId = 0;
                 BLSystem_Log.Insert(LogMd);

@@ -37,7 +37,7 @@ namespace galdeLia
             if (Str != "ok")
             {
                 Md_System_Log Mdl = new Md_System_Log();
-                Mdl.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Mdl.LogContent = clsCommon.FilterHTML(Str.Substring(2));
                 Mdl.Logtype = 1;
                 Mdl.UserId = 0;
                 BLSystem_Log.Insert(Mdl);
@@ -86,7 +86,15 @@ namespace galdeLia
         /// <param name="arrValue">字段值数组</param>
         public static void Insert(string[] arrField,string[] arrValue)
         {
-            clsService.InsertTable(arrField,arrValue,"BaseTable");
+            string Str = clsService.InsertTable(arrField,arrValue,"BaseTable");
+            if (Str != "ok")
+            {
+                Md_System_Log Mdl = new Md_System_Log();
+                Mdl.LogContent = clsCommon.FilterHTML(Str.Substring(2));
+                Mdl.Logtype = 1;
+                Mdl.UserId = 0;
+                BLSystem_Log.Insert(Mdl);
+            }
         }
 
         /// <summary>
@@ -97,7 +105,15 @@ namespace galdeLia
         /// <param name="strWhere">修改的条件</param>
         public static void Update(string[] arrField, string[] arrValue,string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "BaseTable");
+            string Str = clsService.UpdateTable(arrField, arrValue, strWhere, "BaseTable");
+            if (Str != "ok")
+            {
+                Md_System_Log Mdl = new Md_System_Log();
+                Mdl.LogContent = clsCommon.FilterHTML(Str.Substring(2));
+                Mdl.Logtype = 1;
+                Mdl.UserId = 0;
+                BLSystem_Log.Insert(Mdl);
+            }
         }
 
         #region Update(实体类)
@@ -130,7 +146,7 @@ namespace galdeLia
             if (Str != "ok")
             {
                 Md_System_Log Mdl = new Md_System_Log();
-                Mdl.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Mdl.LogContent = clsCommon.FilterHTML(Str.Substring(2));
                 Mdl.Logtype = 1;
                 Mdl.UserId = 0;
                 BLSystem_Log.Insert(Mdl);

@@ -45,7 +45,7 @@ namespace galdeLia
             if (strErr != "ok")
             {
                 Md_System_Log MdLog = new Md_System_Log();
-                MdLog.LogContent = clsCommon.FilterHTML(strErr.Replace("no", ""));
+                MdLog.LogContent = clsCommon.FilterHTML(strErr.Substring(2));
                 MdLog.Logtype = 1;
                 MdLog.UserId = 0;
                 BLSystem_Log.Insert(MdLog);
@@ -91,7 +91,15 @@ namespace galdeLia
 
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "BbsChild");
+            string strErr = clsService.InsertTable(arrField, arrValue, "BbsChild");
+            if (strErr != "ok")
+            {
+                Md_System_Log MdLog = new Md_System_Log();
+                MdLog.LogContent = clsCommon.FilterHTML(strErr.Substring(2));
+                MdLog.Logtype = 1;
+                MdLog.UserId = 0;
+                BLSystem_Log.Insert(MdLog);
+            }
         }
 
         ///<summary>
@@ -99,7 +107,15 @@ namespace galdeLia
         ///</summary>
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "BbsChild");
+            string strErr = clsService.UpdateTable(arrField, arrValue, strWhere, "BbsChild");
+            if (strErr != "ok")
+            {
+                Md_System_Log MdLog = new Md_System_Log();
+                MdLog.LogContent = clsCommon.FilterHTML(strErr.Substring(2));
+                MdLog.Logtype = 1;
+                MdLog.UserId = 0;
+                BLSystem_Log.Insert(MdLog);
+            }
         }
 
         ///<summary>
@@ -139,7 +155,7 @@ namespace galdeLia
             if (strErr != "ok")
             {
                 Md_System_Log MdLog = new Md_System_Log();
-                MdLog.LogContent = clsCommon.FilterHTML(strErr.Replace("no", ""));
+                MdLog.LogContent = clsCommon.FilterHTML(strErr.Substring(2));
                 MdLog.Logtype = 1;
                 MdLog.UserId = 0;
                 BLSystem_Log.Insert(MdLog);

@@ -43,7 +43,7 @@ namespace galdeLia
             {
                 Md_System_Log Md_SysLog = new Md_System_Log();
 
-                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Replace( "no", "" ) );
+                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Substring( 2 ) );
                 Md_SysLog.Logtype = 1;
                 Md_SysLog.UserId = 0;
                 BLSystem_Log.Insert( Md_SysLog );
@@ -86,6 +86,15 @@ namespace galdeLia
         public static void Insert( string[] arrField, string[] arrValue )
         {
             string strCmd = clsService.InsertTable( arrField, arrValue, "BbsTheme" );
+            if ( strCmd != "ok" ) //写入操作
+            {
+                Md_System_Log Md_SysLog = new Md_System_Log();
+
+                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Substring( 2 ) );
+                Md_SysLog.Logtype = 1;
+                Md_SysLog.UserId = 0;
+                BLSystem_Log.Insert( Md_SysLog );
+            }
             return;
         }
 
@@ -98,6 +107,15 @@ namespace galdeLia
         public static void Update( string[] arrField, string[] arrValue, string strWhere )
         {
             string strCmd = clsService.UpdateTable( arrField, arrValue, strWhere, "BbsTheme" );
+            if ( strCmd != "ok" ) //写入操作
+            {
+                Md_System_Log Md_SysLog = new Md_System_Log();
+
+                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Substring( 2 ) );
+                Md_SysLog.Logtype = 1;
+                Md_SysLog.UserId = 0;
+                BLSystem_Log.Insert( Md_SysLog );
+            }
             return;
         }
 
@@ -134,7 +152,7 @@ namespace galdeLia
             {
                 Md_System_Log Md_SysLog = new Md_System_Log();
 
-                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Replace( "no", "" ) );
+                Md_SysLog.LogContent = clsCommon.FilterHTML( strCmd.Substring( 2 ) );
                 Md_SysLog.Logtype = 1;
                 Md_SysLog.UserId = 0;
                 BLSystem_Log.Insert( Md_SysLog );

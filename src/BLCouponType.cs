@@ -49,7 +49,7 @@ namespace galdeLia
             if (insertTable != "ok")
             {
                 Md_System_Log log = new Md_System_Log();
-                log.LogContent = clsCommon.FilterHTML(insertTable.Replace("no", ""));
+                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
                 log.Logtype = 1;
                 log.UserId = 0;
                 BLSystem_Log.Insert(log);
@@ -98,7 +98,15 @@ namespace galdeLia
         }
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "CouponType");
+            string insertTable = clsService.InsertTable(arrField, arrValue, "CouponType");
+            if (insertTable != "ok")
+            {
+                Md_System_Log log = new Md_System_Log();
+                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
+                log.Logtype = 1;
+                log.UserId = 0;
+                BLSystem_Log.Insert(log);
+            }
 		}
         #endregion
 		
@@ -111,7 +119,15 @@ namespace galdeLia
         /// <param name="strWhere">更新条件</param>
 		public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "CouponType");
+            string insertTable = clsService.UpdateTable(arrField, arrValue, strWhere, "CouponType");
+            if (insertTable != "ok")
+            {
+                Md_System_Log log = new Md_System_Log();
+                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
+                log.Logtype = 1;
+                log.UserId = 0;
+                BLSystem_Log.Insert(log);
+            }
         }
         /// <summary>
         /// 修改数据
@@ -153,7 +169,7 @@ namespace galdeLia
             if (insertTable != "ok")
             {
                 Md_System_Log log = new Md_System_Log();
-                log.LogContent = clsCommon.FilterHTML(insertTable.Replace("no", ""));
+                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
                 log.Logtype = 1;
                 log.UserId = 0;
                 BLSystem_Log.Insert(log);

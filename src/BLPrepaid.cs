@@ -43,7 +43,7 @@ namespace galdeLia
             if (intReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Replace("no", ""));
+                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);
@@ -85,14 +85,30 @@ namespace galdeLia
         /// </summary>
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField,arrValue,"Prepaid");
+            string intReturn = clsService.InsertTable(arrField,arrValue,"Prepaid");
+            if (intReturn != "ok")
+            {
+                Md_System_Log mLog = new Md_System_Log();
+                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.Logtype = 1;
+                mLog.UserId = 0;
+                BLSystem_Log.Insert(mLog);
+            }
         }
 		/// <summary>
 		/// 更新数据
 		/// </summary>
 		public static void Update(string[] arrField,string[] arrValue,string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
+            string intReturn = clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
+            if (intReturn != "ok")
+            {
+                Md_System_Log mLog = new Md_System_Log();
+                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.Logtype = 1;
+                mLog.UserId = 0;
+                BLSystem_Log.Insert(mLog);
+            }
         }
         /// <summary>
         /// 更新数据
@@ -126,7 +142,7 @@ namespace galdeLia
             if (intReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Replace("no",""));
+                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);

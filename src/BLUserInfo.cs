@@ -37,7 +37,7 @@ namespace galdeLia
 			if (strExecute!="ok")
 				{
 				Md_System_Log Md_System_Log=new Md_System_Log();
-				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Replace("no",""));
+				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Substring(2));
 				Md_System_Log.Logtype = 1;
 				Md_System_Log.UserId = 0;
 				BLSystem_Log.Insert(Md_System_Log);
@@ -75,11 +75,27 @@ namespace galdeLia
 		}
 		public static void Insert(string[] arrField, string[] arrValue)
 		{
-			clsService.InsertTable(arrField,arrValue,"UserInfo");
+			string strExecute = clsService.InsertTable(arrField,arrValue,"UserInfo");
+			if (strExecute!="ok")
+				{
+				Md_System_Log Md_System_Log=new Md_System_Log();
+				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Substring(2));
+				Md_System_Log.Logtype = 1;
+				Md_System_Log.UserId = 0;
+				BLSystem_Log.Insert(Md_System_Log);
+			}
 		}
 		public static void Update(string[] arrField, string[] arrValue, string strWhere)
 		{
-			clsService.UpdateTable(arrField,arrValue,strWhere,"UserInfo");
+			string strExecute = clsService.UpdateTable(arrField,arrValue,strWhere,"UserInfo");
+			if (strExecute!="ok")
+				{
+				Md_System_Log Md_System_Log=new Md_System_Log();
+				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Substring(2));
+				Md_System_Log.Logtype = 1;
+				Md_System_Log.UserId = 0;
+				BLSystem_Log.Insert(Md_System_Log);
+			}
 		}
 		public static void Update(Md_UserInfo Md, string strWhere)
 		{
@@ -112,7 +128,7 @@ namespace galdeLia
 			if (strExecute!="ok")
 				{
 				Md_System_Log Md_System_Log=new Md_System_Log();
-				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Replace("no",""));
+				Md_System_Log.LogContent = clsCommon.FilterHTML(strExecute.Substring(2));
 				Md_System_Log.Logtype = 1;
 				Md_System_Log.UserId = 0;
 				BLSystem_Log.Insert(Md_System_Log);

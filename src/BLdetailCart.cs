@@ -37,7 +37,7 @@ namespace galdeLia
             if (Str != "ok")
             {
                 Md_System_Log Md_Log = new Md_System_Log();
-                Md_Log.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Substring(2));
                 Md_Log.Logtype = 1;
                 Md_Log.UserId = 0;
                 BLSystem_Log.Insert(Md_Log);
@@ -77,13 +77,29 @@ namespace galdeLia
         #region 插入方法：Insert(string[] arrField,string[] arrValue)
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "detailCart");
+            string Str = clsService.InsertTable(arrField, arrValue, "detailCart");
+            if (Str != "ok")
+            {
+                Md_System_Log Md_Log = new Md_System_Log();
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Substring(2));
+                Md_Log.Logtype = 1;
+                Md_Log.UserId = 0;
+                BLSystem_Log.Insert(Md_Log);
+            }
         }
         #endregion
         #region 更新方法：Update(string[] arrField,string[] arrValue,string strWhere)
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "detailCart");
+            string Str = clsService.UpdateTable(arrField, arrValue, strWhere, "detailCart");
+            if (Str != "ok")
+            {
+                Md_System_Log Md_Log = new Md_System_Log();
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Substring(2));
+                Md_Log.Logtype = 1;
+                Md_Log.UserId = 0;
+                BLSystem_Log.Insert(Md_Log);
+            }
         }
         #endregion
         #region 更新方法：Update(Md_detailCart Md,string strWhere)
@@ -116,7 +132,7 @@ namespace galdeLia
             if (Str != "ok")
             {
                 Md_System_Log Md_Log = new Md_System_Log();
-                Md_Log.LogContent = clsCommon.FilterHTML(Str.Replace("no", ""));
+                Md_Log.LogContent = clsCommon.FilterHTML(Str.Substring(2));
                 Md_Log.Logtype = 1;
                 Md_Log.UserId = 0;
                 BLSystem_Log.Insert(Md_Log);

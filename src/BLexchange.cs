@@ -42,7 +42,7 @@ namespace galdeLia
             if (strResult != "ok")
             {
                 Md_System_Log MDlog = new Md_System_Log();
-                MDlog.LogContent = clsCommon.FilterHTML(strResult.Replace("no", ""));   //log内容 
+                MDlog.LogContent = clsCommon.FilterHTML(strResult.Substring(2));   //log内容 
                 MDlog.Logtype = 1;  //操作类型  0登入ip 1状态改变 2管理员操作 
                 MDlog.UserId = 0;
                 BLSystem_Log.Insert(MDlog);
@@ -85,13 +85,29 @@ namespace galdeLia
 
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "exchange");			
+            string strResult = clsService.InsertTable(arrField, arrValue, "exchange");			
+            if (strResult != "ok")
+            {
+                Md_System_Log MDlog = new Md_System_Log();
+                MDlog.LogContent = clsCommon.FilterHTML(strResult.Substring(2));   //log内容 
+                MDlog.Logtype = 1;  //操作类型  0登入ip 1状态改变 2管理员操作 
+                MDlog.UserId = 0;
+                BLSystem_Log.Insert(MDlog);
+            }
         }
 
 
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "exchange");
+            string strResult = clsService.UpdateTable(arrField, arrValue, strWhere, "exchange");
+            if (strResult != "ok")
+            {
+                Md_System_Log MDlog = new Md_System_Log();
+                MDlog.LogContent = clsCommon.FilterHTML(strResult.Substring(2));   //log内容 
+                MDlog.Logtype = 1;  //操作类型  0登入ip 1状态改变 2管理员操作 
+                MDlog.UserId = 0;
+                BLSystem_Log.Insert(MDlog);
+            }
         }
 
         public static void Update(Md_exchange Md,string strWhere)
@@ -128,7 +144,7 @@ namespace galdeLia
             if (strResult != "ok")
             {
                 Md_System_Log MDlog = new Md_System_Log();
-                MDlog.LogContent = clsCommon.FilterHTML(strResult.Replace("no",""));   //log内容 
+                MDlog.LogContent = clsCommon.FilterHTML(strResult.Substring(2));   //log内容 
                 MDlog.Logtype = 1;  //操作类型  0登入ip 1状态改变 2管理员操作 
                 MDlog.UserId = 0;
                 BLSystem_Log.Insert(MDlog);

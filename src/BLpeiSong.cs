@@ -39,7 +39,7 @@ namespace galdeLia
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
-                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
                 Log.Logtype = 1;
                 Log.UserId = 0;
                 BLSystem_Log.Insert(Log);
@@ -77,14 +77,30 @@ namespace galdeLia
         }
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "peiSong");
+            string Msg = clsService.InsertTable(arrField, arrValue, "peiSong");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
         }
         // 更新一条记录 
         // 参数1：更新值
         // 参数2：更新条件
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "peiSong");
+            string Msg = clsService.UpdateTable(arrField, arrValue, strWhere, "peiSong");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
         }
         /// <summary>
         /// 更新一条记录 
@@ -120,7 +136,7 @@ namespace galdeLia
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
-                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
                 Log.Logtype = 1;
                 Log.UserId = 0;
                 BLSystem_Log.Insert(Log);

@@ -40,7 +40,7 @@ namespace galdeLia
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
-                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
                 Log.Logtype = 1;
                 Log.UserId = 0;
                 BLSystem_Log.Insert(Log);
@@ -78,14 +78,30 @@ namespace galdeLia
         }
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "proClass");
+            string Msg = clsService.InsertTable(arrField, arrValue, "proClass");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
         }
         // 更新一条记录 
         // 参数1：更新值
         // 参数2：更新条件
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "proClass");
+            string Msg = clsService.UpdateTable(arrField, arrValue, strWhere, "proClass");
+            if (Msg != "ok")
+            {
+                Md_System_Log Log = new Md_System_Log();
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
+                Log.Logtype = 1;
+                Log.UserId = 0;
+                BLSystem_Log.Insert(Log);
+            }
         }
         /// <summary>
         /// 更新一条记录 
@@ -121,7 +137,7 @@ namespace galdeLia
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
-                Log.LogContent = clsCommon.FilterHTML(Msg.Replace("no", ""));
+                Log.LogContent = clsCommon.FilterHTML(Msg.Substring(2));
                 Log.Logtype = 1;
                 Log.UserId = 0;
                 BLSystem_Log.Insert(Log);

@@ -48,7 +48,7 @@ namespace galdeLia
             if (IsOk != "ok")
             {
                 Md_System_Log _log = new Md_System_Log();
-                _log.LogContent = clsCommon.FilterHTML(IsOk.Replace("no", ""));
+                _log.LogContent = clsCommon.FilterHTML(IsOk.Substring(2));
                 _log.Logtype = 1;
                 _log.UserId = 0;
                 BLSystem_Log.Insert(_log);
@@ -95,7 +95,16 @@ namespace galdeLia
         /// <param name="arrValue">字段对应的值</param>
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "proFileShow");
+            string IsOk = clsService.InsertTable(arrField, arrValue, "proFileShow");
+            //记录日志
+            if (IsOk != "ok")
+            {
+                Md_System_Log _log = new Md_System_Log();
+                _log.LogContent = clsCommon.FilterHTML(IsOk.Substring(2));
+                _log.Logtype = 1;
+                _log.UserId = 0;
+                BLSystem_Log.Insert(_log);
+            }
         }
 
         /// <summary>
@@ -106,7 +115,16 @@ namespace galdeLia
         /// <param name="strWhere">更新条件</param>
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "proFileShow");
+            string IsOk = clsService.UpdateTable(arrField, arrValue, strWhere, "proFileShow");
+            //记录日志
+            if (IsOk != "ok")
+            {
+                Md_System_Log _log = new Md_System_Log();
+                _log.LogContent = clsCommon.FilterHTML(IsOk.Substring(2));
+                _log.Logtype = 1;
+                _log.UserId = 0;
+                BLSystem_Log.Insert(_log);
+            }
         }
 
 
@@ -146,7 +164,7 @@ namespace galdeLia
             if (IsOk != "ok")
             {
                 Md_System_Log _log = new Md_System_Log();
-                _log.LogContent = clsCommon.FilterHTML(IsOk.Replace("no", ""));
+                _log.LogContent = clsCommon.FilterHTML(IsOk.Substring(2));
                 _log.Logtype = 1;
                 _log.UserId = 0;
                 BLSystem_Log.Insert(_log);

@@ -49,7 +49,7 @@ namespace galdeLia
             if (strResultMsg != "ok")
             {
                 Md_System_Log m = new Md_System_Log();
-                m.LogContent = clsCommon.FilterHTML(strResultMsg.Replace("no", ""));
+                m.LogContent = clsCommon.FilterHTML(strResultMsg.Substring(2));
                 m.Logtype = 1;
                 m.UserId = 0;
                 BLSystem_Log.Insert(m);
@@ -88,11 +88,27 @@ namespace galdeLia
         }
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            clsService.InsertTable(arrField, arrValue, "proInfo");
+            string strResultMsg = clsService.InsertTable(arrField, arrValue, "proInfo");
+            if (strResultMsg != "ok")
+            {
+                Md_System_Log m = new Md_System_Log();
+                m.LogContent = clsCommon.FilterHTML(strResultMsg.Substring(2));
+                m.Logtype = 1;
+                m.UserId = 0;
+                BLSystem_Log.Insert(m);
+            }
         }
         public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            clsService.UpdateTable(arrField, arrValue, strWhere, "proInfo");
+            string strResultMsg = clsService.UpdateTable(arrField, arrValue, strWhere, "proInfo");
+            if (strResultMsg != "ok")
+            {
+                Md_System_Log m = new Md_System_Log();
+                m.LogContent = clsCommon.FilterHTML(strResultMsg.Substring(2));
+                m.Logtype = 1;
+                m.UserId = 0;
+                BLSystem_Log.Insert(m);
+            }
         }
         public static void Update(Md_proInfo Md, string strWhere)
         {
@@ -126,7 +142,7 @@ namespace galdeLia
             if (strResultMsg != "ok")
             {
                 Md_System_Log m = new Md_System_Log();
-                m.LogContent = clsCommon.FilterHTML(strResultMsg.Replace("no", ""));
+                m.LogContent = clsCommon.FilterHTML(strResultMsg.Substring(2));
                 m.Logtype = 1;
                 m.UserId = 0;
                 BLSystem_Log.Insert(m);

@@ -34,6 +34,11 @@ namespace galdeLia
     }
 // ============网站公告==============================
     private String _webAnn;
+    public String webAnn
+    {
+      get { return _webAnn; }
+      set { _webAnn = value; }
+    }
 // ============网站Logo==============================
     private String _webLogo;
     public String webLogo

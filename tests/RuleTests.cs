@@ -22,11 +22,15 @@ namespace galdeLia.Tests
 
             BLAddr.Insert(new Md_Addr { UserId = 9101, AUserName = new string('x', 300) });
             BLAddr.Update(new Md_Addr { Acity = "x" }, "where <b>bad</b>");
+            BLAddr.Insert(new[] { "UserId", "Anote" }, new[] { "9101", "x" });
+            BLAddr.Update(new[] { "Anote" }, new[] { "x" }, "where UserId=9101");
 
             DataTable DtLog = BLSystem_Log.getDtb("log", "where UId>" + intLast + " order by UId", "*");
-            Assert.Equal(2, DtLog.Rows.Count);
+            Assert.Equal(4, DtLog.Rows.Count);
             Assert.Contains("Data too long for column 'AUserName'", (string)DtLog.Rows[0]["LogContent"]);
             Assert.Contains("near 'bad'", (string)DtLog.Rows[1]["LogContent"]);
+            Assert.Equal("Unknown column 'Anote' in 'INSERT INTO'", DtLog.Rows[2]["LogContent"]);
+            Assert.Equal("Unknown column 'Anote' in 'SET'", DtLog.Rows[3]["LogContent"]);
             Assert.All(DtLog.Rows.Cast<DataRow>(), Dr =>
             {
                 Assert.Equal(1, Dr["Logtype"]);
@@ -67,6 +71,14 @@ namespace galdeLia.Tests
             BLAddr.Delete("where UserId=9103");
             BLAddr.Insert(new Md_Addr { UserId = 9103 });
             Assert.Empty(BLAddr.getDtb("where UserId=9103", 1, 10, new[] { "AId" }).Rows);
+        }
+
+        [Fact]
+        public void The_site_announcement_is_saved_and_read_back()
+        {
+            BLBBsBase.Delete("where webTitle='9104'");
+            BLBBsBase.Insert(new Md_BBsBase { webTitle = "9104", webAnn = "公告" });
+            Assert.Equal("公告", BLBBsBase.getDtb("b", "where webTitle='9104'", "webAnn").Rows[0]["webAnn"]);
         }
 
         /// <summary>
