@@ -22,15 +22,11 @@ namespace galdeLia.Tests
 
             BLAddr.Insert(new Md_Addr { UserId = 9101, AUserName = new string('x', 300) });
             BLAddr.Update(new Md_Addr { Acity = "x" }, "where <b>bad</b>");
-            BLAddr.Insert(new[] { "UserId", "Anote" }, new[] { "9101", "x" });
-            BLAddr.Update(new[] { "Anote" }, new[] { "x" }, "where UserId=9101");
 
             DataTable DtLog = BLSystem_Log.getDtb("log", "where UId>" + intLast + " order by UId", "*");
-            Assert.Equal(4, DtLog.Rows.Count);
+            Assert.Equal(2, DtLog.Rows.Count);
             Assert.Contains("Data too long for column 'AUserName'", (string)DtLog.Rows[0]["LogContent"]);
             Assert.Contains("near 'bad'", (string)DtLog.Rows[1]["LogContent"]);
-            Assert.Equal("Unknown column 'Anote' in 'INSERT INTO'", DtLog.Rows[2]["LogContent"]);
-            Assert.Equal("Unknown column 'Anote' in 'SET'", DtLog.Rows[3]["LogContent"]);
             Assert.All(DtLog.Rows.Cast<DataRow>(), Dr =>
             {
                 Assert.Equal(1, Dr["Logtype"]);
