@@ -13,30 +13,30 @@ namespace galdeLia
         // 插入一条记录 
         public static void Insert(Md_proClass Md)
         {
-            Type tObDB = typeof(Md_proClass);
-            string strTableName = "";
+            Type TypeMd = typeof(Md_proClass);
+            string strField = "";
             string strParam = "";
             string strType = "";
-            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            foreach (System.Reflection.PropertyInfo p in TypeMd.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
-                    strTableName += p.Name + "╁@╁";
+                    strField += p.Name + "╁@╁";
                     strParam += p.GetValue(Md, null) + "╁@╁";
                     strType += p.PropertyType.FullName + "╁@╁";
                 }
             }
-            if (strTableName.Length > 0)
+            if (strField.Length > 0)
             {
                 strParam = strParam.Substring(0, strParam.Length - 3);
-                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
                 strType = strType.Substring(0, strType.Length - 3);
             }
-            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
-            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, strTypes);
-            string Msg = clsService.InsertTable(arrFiled, arrValue, "proClass");
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Msg = clsService.InsertTable(arrField, arrValue, "proClass");
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
@@ -50,30 +50,30 @@ namespace galdeLia
         // 参数2：是否取得sql
         public static string Insert(Md_proClass Md,bool IsStr)
         {
-            Type tObDB = typeof(Md_proClass);
-            string strTableName = "";
+            Type TypeMd = typeof(Md_proClass);
+            string strField = "";
             string strParam = "";
             string strType = "";
-            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            foreach (System.Reflection.PropertyInfo p in TypeMd.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
-                    strTableName += p.Name + "╁@╁";
+                    strField += p.Name + "╁@╁";
                     strParam += p.GetValue(Md, null) + "╁@╁";
                     strType += p.PropertyType.FullName + "╁@╁";
                 }
             }
-            if (strTableName.Length > 0)
+            if (strField.Length > 0)
             {
                 strParam = strParam.Substring(0, strParam.Length - 3);
-                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
                 strType = strType.Substring(0, strType.Length - 3);
             }
-            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
-            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, strTypes);
-            string Msg = clsService.InsertTable(arrFiled, arrValue, "proClass",true);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Msg = clsService.InsertTable(arrField, arrValue, "proClass",true);
             return Msg;
         }
         public static void Insert(string[] arrField, string[] arrValue)
@@ -110,30 +110,30 @@ namespace galdeLia
         /// <param name="strWhere">更新条件</param>
         public static void Update(Md_proClass Md, string strWhere)
         {
-            Type tObDB = typeof(Md_proClass);
-            string strTableName = "";
+            Type TypeMd = typeof(Md_proClass);
+            string strField = "";
             string strParam = "";
             string strType = "";
-            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            foreach (System.Reflection.PropertyInfo p in TypeMd.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
-                    strTableName += p.Name + "╁@╁";
+                    strField += p.Name + "╁@╁";
                     strParam += p.GetValue(Md, null) + "╁@╁";
                     strType += p.PropertyType.FullName + "╁@╁";
                 }
             }
-            if (strTableName.Length > 0)
+            if (strField.Length > 0)
             {
                 strParam = strParam.Substring(0, strParam.Length - 3);
-                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
                 strType = strType.Substring(0, strType.Length - 3);
             }
-            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
-            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, strTypes);
-            string Msg = clsService.UpdateTable(arrFiled, arrValue, strWhere, "proClass");
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Msg = clsService.UpdateTable(arrField, arrValue, strWhere, "proClass");
             if (Msg != "ok")
             {
                 Md_System_Log Log = new Md_System_Log();
@@ -151,30 +151,30 @@ namespace galdeLia
         /// <param name="IsStr">是否取得sql</param>
         public static string Update(Md_proClass Md, string strWhere,bool IsStr)
         {
-            Type tObDB = typeof(Md_proClass);
-            string strTableName = "";
+            Type TypeMd = typeof(Md_proClass);
+            string strField = "";
             string strParam = "";
             string strType = "";
-            foreach (System.Reflection.PropertyInfo p in tObDB.GetProperties())
+            foreach (System.Reflection.PropertyInfo p in TypeMd.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
-                    strTableName += p.Name + "╁@╁";
+                    strField += p.Name + "╁@╁";
                     strParam += p.GetValue(Md, null) + "╁@╁";
                     strType += p.PropertyType.FullName + "╁@╁";
                 }
             }
-            if (strTableName.Length > 0)
+            if (strField.Length > 0)
             {
                 strParam = strParam.Substring(0, strParam.Length - 3);
-                strTableName = strTableName.Substring(0, strTableName.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
                 strType = strType.Substring(0, strType.Length - 3);
             }
-            string[] arrFiled = System.Text.RegularExpressions.Regex.Split(strTableName, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strParam, "╁@╁");
-            string[] strTypes = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, strTypes);
-            string Msg = clsService.UpdateTable(arrFiled, arrValue, strWhere, "proClass",true);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strType, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
+            string Msg = clsService.UpdateTable(arrField, arrValue, strWhere, "proClass",true);
             return Msg;
         }
         // 得到一张DataTable 
