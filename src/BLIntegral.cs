@@ -18,9 +18,9 @@ namespace galdeLia
         {
 
             Type t = typeof(Md_Integral);
-            string strtemp1 = "";
-            string strtemp2 = "";
-            string strtemp3 = "";
+            string strField = "";
+            string strValue = "";
+            string strFieldType = "";
 
             PropertyInfo[] p = t.GetProperties();
             for (int i = 0; i < p.Length; i++)
@@ -28,21 +28,21 @@ namespace galdeLia
                 PropertyInfo info = p[i];
                 if (info.GetValue(Md, null) != null)
                 {
-                    strtemp1 = strtemp1 + info.Name + "╁@╁";
-                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
-                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                    strField = strField + info.Name + "╁@╁";
+                    strValue = strValue + info.GetValue(Md, null) + "╁@╁";
+                    strFieldType = strFieldType + info.PropertyType.FullName + "╁@╁";
                 }
             }
 
-            if (strtemp1.Length > 0)
+            if (strField.Length > 0)
             {
-                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
-                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
-                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strFieldType = strFieldType.Substring(0, strFieldType.Length - 3);
             }
-            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
-            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
-            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValue, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
             string insertTable = clsService.InsertTable(arrField, arrValue, "Integral");
@@ -65,9 +65,9 @@ namespace galdeLia
         {
 
             Type t = typeof(Md_Integral);
-            string strtemp1 = "";
-            string strtemp2 = "";
-            string strtemp3 = "";
+            string strField = "";
+            string strValue = "";
+            string strFieldType = "";
 
             PropertyInfo[] p = t.GetProperties();
             for (int i = 0; i < p.Length; i++)
@@ -75,25 +75,25 @@ namespace galdeLia
                 PropertyInfo info = p[i];
                 if (info.GetValue(Md, null) != null)
                 {
-                    strtemp1 = strtemp1 + info.Name + "╁@╁";
-                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
-                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                    strField = strField + info.Name + "╁@╁";
+                    strValue = strValue + info.GetValue(Md, null) + "╁@╁";
+                    strFieldType = strFieldType + info.PropertyType.FullName + "╁@╁";
                 }
             }
 
-            if (strtemp1.Length > 0)
+            if (strField.Length > 0)
             {
-                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
-                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
-                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strFieldType = strFieldType.Substring(0, strFieldType.Length - 3);
             }
-            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
-            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
-            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValue, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
-            string intStr = clsService.InsertTable(arrField, arrValue, "Integral", true);
-            return intStr;
+            string strSql = clsService.InsertTable(arrField, arrValue, "Integral", true);
+            return strSql;
 
         }
         public static void Insert(string[] arrField, string[] arrValue)
@@ -119,11 +119,11 @@ namespace galdeLia
         /// <param name="strWhere">更新条件</param>
 		public static void Update(string[] arrField, string[] arrValue, string strWhere)
         {
-            string insertTable = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
-            if (insertTable != "ok")
+            string updateTable = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
+            if (updateTable != "ok")
             {
                 Md_System_Log log = new Md_System_Log();
-                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
+                log.LogContent = clsCommon.FilterHTML(updateTable.Substring(2));
                 log.Logtype = 1;
                 log.UserId = 0;
                 BLSystem_Log.Insert(log);
@@ -138,9 +138,9 @@ namespace galdeLia
         {
 
             Type t = typeof(Md_Integral);
-            string strtemp1 = "";
-            string strtemp2 = "";
-            string strtemp3 = "";
+            string strField = "";
+            string strValue = "";
+            string strFieldType = "";
 
             PropertyInfo[] p = t.GetProperties();
             for (int i = 0; i < p.Length; i++)
@@ -148,28 +148,28 @@ namespace galdeLia
                 PropertyInfo info = p[i];
                 if (info.GetValue(Md, null) != null)
                 {
-                    strtemp1 = strtemp1 + info.Name + "╁@╁";
-                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
-                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                    strField = strField + info.Name + "╁@╁";
+                    strValue = strValue + info.GetValue(Md, null) + "╁@╁";
+                    strFieldType = strFieldType + info.PropertyType.FullName + "╁@╁";
                 }
             }
 
-            if (strtemp1.Length > 0)
+            if (strField.Length > 0)
             {
-                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
-                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
-                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strFieldType = strFieldType.Substring(0, strFieldType.Length - 3);
             }
-            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
-            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
-            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValue, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
-            string insertTable = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
-            if (insertTable != "ok")
+            string updateTable = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral");
+            if (updateTable != "ok")
             {
                 Md_System_Log log = new Md_System_Log();
-                log.LogContent = clsCommon.FilterHTML(insertTable.Substring(2));
+                log.LogContent = clsCommon.FilterHTML(updateTable.Substring(2));
                 log.Logtype = 1;
                 log.UserId = 0;
                 BLSystem_Log.Insert(log);
@@ -186,9 +186,9 @@ namespace galdeLia
         {
 
             Type t = typeof(Md_Integral);
-            string strtemp1 = "";
-            string strtemp2 = "";
-            string strtemp3 = "";
+            string strField = "";
+            string strValue = "";
+            string strFieldType = "";
 
             PropertyInfo[] p = t.GetProperties();
             for (int i = 0; i < p.Length; i++)
@@ -196,25 +196,25 @@ namespace galdeLia
                 PropertyInfo info = p[i];
                 if (info.GetValue(Md, null) != null)
                 {
-                    strtemp1 = strtemp1 + info.Name + "╁@╁";
-                    strtemp2 = strtemp2 + info.GetValue(Md, null) + "╁@╁";
-                    strtemp3 = strtemp3 + info.PropertyType.FullName + "╁@╁";
+                    strField = strField + info.Name + "╁@╁";
+                    strValue = strValue + info.GetValue(Md, null) + "╁@╁";
+                    strFieldType = strFieldType + info.PropertyType.FullName + "╁@╁";
                 }
             }
 
-            if (strtemp1.Length > 0)
+            if (strField.Length > 0)
             {
-                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 3);
-                strtemp1 = strtemp1.Substring(0, strtemp1.Length - 3);
-                strtemp3 = strtemp3.Substring(0, strtemp3.Length - 3);
+                strValue = strValue.Substring(0, strValue.Length - 3);
+                strField = strField.Substring(0, strField.Length - 3);
+                strFieldType = strFieldType.Substring(0, strFieldType.Length - 3);
             }
-            string[] arrField = System.Text.RegularExpressions.Regex.Split(strtemp1, "╁@╁");
-            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strtemp2, "╁@╁");
-            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strtemp3, "╁@╁");
+            string[] arrField = System.Text.RegularExpressions.Regex.Split(strField, "╁@╁");
+            string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValue, "╁@╁");
+            string[] arrFieldType = System.Text.RegularExpressions.Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
-            string intStr = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral", true);
-            return intStr;
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "Integral", true);
+            return strSql;
         }
         #endregion
 
