@@ -14,16 +14,16 @@ namespace galdeLia
             Type t = typeof(Md_Brand);
             string strFields = "";
             string strValues = "";
-            string strFiles = "";
+            string strTypes = "";
 
-            //расчет arrField、arrValue、arrFile 
+            //计算 arrField、arrValue、arrType 
             foreach (PropertyInfo p in t.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
                     strFields += p.Name + "╁@╁";
                     strValues += p.GetValue(Md, null) + "╁@╁";
-                    strFiles += p.PropertyType.FullName + "╁@╁";
+                    strTypes += p.PropertyType.FullName + "╁@╁";
                 }
             }
 
@@ -31,13 +31,13 @@ namespace galdeLia
             {
                 strValues = strValues.Substring(0, strValues.Length - 3);
                 strFields = strFields.Substring(0, strFields.Length - 3);
-                strFiles = strFiles.Substring(0, strFiles.Length - 3);
+                strTypes = strTypes.Substring(0, strTypes.Length - 3);
 
             }
             string[] arrField = System.Text.RegularExpressions.Regex.Split(strFields, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValues, "╁@╁");
-            string[] arrFile = System.Text.RegularExpressions.Regex.Split(strFiles, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, arrFile);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strTypes, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
             string strResult = clsService.InsertTable(arrField, arrValue, "Brand");
             if (strResult != "ok")
             {
@@ -55,16 +55,16 @@ namespace galdeLia
             Type t = typeof(Md_Brand);
             string strFields = "";
             string strValues = "";
-            string strFiles = "";
+            string strTypes = "";
 
-            //расчет arrField、arrValue、arrFile 
+            //计算 arrField、arrValue、arrType 
             foreach (PropertyInfo p in t.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
                     strFields += p.Name + "╁@╁";
                     strValues += p.GetValue(Md, null) + "╁@╁";
-                    strFiles += p.PropertyType.FullName + "╁@╁";
+                    strTypes += p.PropertyType.FullName + "╁@╁";
                 }
             }
 
@@ -72,13 +72,13 @@ namespace galdeLia
             {
                 strValues = strValues.Substring(0, strValues.Length - 3);
                 strFields = strFields.Substring(0, strFields.Length - 3);
-                strFiles = strFiles.Substring(0, strFiles.Length - 3);
+                strTypes = strTypes.Substring(0, strTypes.Length - 3);
 
             }
             string[] arrField = System.Text.RegularExpressions.Regex.Split(strFields, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValues, "╁@╁");
-            string[] arrFile = System.Text.RegularExpressions.Regex.Split(strFiles, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, arrFile);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strTypes, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
             string strResult = clsService.InsertTable(arrField, arrValue, "Brand",true);
             return strResult;
         }
@@ -116,16 +116,16 @@ namespace galdeLia
             Type t = typeof(Md_Brand);
             string strFields = "";
             string strValues = "";
-            string strFiles = "";
+            string strTypes = "";
 
-            //расчет arrField、arrValue、arrFile 
+            //计算 arrField、arrValue、arrType 
             foreach (PropertyInfo p in t.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
                     strFields += p.Name + "╁@╁";
                     strValues += p.GetValue(Md, null) + "╁@╁";
-                    strFiles += p.PropertyType.FullName + "╁@╁";
+                    strTypes += p.PropertyType.FullName + "╁@╁";
                 }
             }
 
@@ -133,13 +133,13 @@ namespace galdeLia
             {
                 strValues = strValues.Substring(0, strValues.Length - 3);
                 strFields = strFields.Substring(0, strFields.Length - 3);
-                strFiles = strFiles.Substring(0, strFiles.Length - 3);
+                strTypes = strTypes.Substring(0, strTypes.Length - 3);
 
             }
             string[] arrField = System.Text.RegularExpressions.Regex.Split(strFields, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValues, "╁@╁");
-            string[] arrFile = System.Text.RegularExpressions.Regex.Split(strFiles, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, arrFile);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strTypes, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
             string strResult = clsService.UpdateTable(arrField, arrValue, strWhere, "Brand");
             if (strResult != "ok")
             {
@@ -157,16 +157,16 @@ namespace galdeLia
             Type t = typeof(Md_Brand);
             string strFields = "";
             string strValues = "";
-            string strFiles = "";
+            string strTypes = "";
 
-            //расчет arrField、arrValue、arrFile 
+            //计算 arrField、arrValue、arrType 
             foreach (PropertyInfo p in t.GetProperties())
             {
                 if (p.GetValue(Md, null) != null)
                 {
                     strFields += p.Name + "╁@╁";
                     strValues += p.GetValue(Md, null) + "╁@╁";
-                    strFiles += p.PropertyType.FullName + "╁@╁";
+                    strTypes += p.PropertyType.FullName + "╁@╁";
                 }
             }
 
@@ -174,13 +174,13 @@ namespace galdeLia
             {
                 strValues = strValues.Substring(0, strValues.Length - 3);
                 strFields = strFields.Substring(0, strFields.Length - 3);
-                strFiles = strFiles.Substring(0, strFiles.Length - 3);
+                strTypes = strTypes.Substring(0, strTypes.Length - 3);
 
             }
             string[] arrField = System.Text.RegularExpressions.Regex.Split(strFields, "╁@╁");
             string[] arrValue = System.Text.RegularExpressions.Regex.Split(strValues, "╁@╁");
-            string[] arrFile = System.Text.RegularExpressions.Regex.Split(strFiles, "╁@╁");
-            arrValue = clsCommon.sqlValue(arrValue, arrFile);
+            string[] arrType = System.Text.RegularExpressions.Regex.Split(strTypes, "╁@╁");
+            arrValue = clsCommon.sqlValue(arrValue, arrType);
 
             string strResult = clsService.UpdateTable(arrField, arrValue, strWhere, "Brand", true);
             return strResult;
