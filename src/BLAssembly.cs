@@ -83,9 +83,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.InsertTable(arrField, arrValue, "Assembly", true);
+            string strSql = clsService.InsertTable(arrField, arrValue, "Assembly", true);
 
-            return errmsg;
+            return strSql;
 
         }
         /// <summary>
@@ -199,9 +199,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "Assembly", true);
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "Assembly", true);
 
-            return errmsg;
+            return strSql;
 
         }
         #endregion

@@ -85,8 +85,8 @@ namespace galdeLia
             string[] arrFieldType = Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
-            string strErr = clsService.InsertTable(arrField, arrValue, "BbsChild", true);
-            return strErr;
+            string strSql = clsService.InsertTable(arrField, arrValue, "BbsChild", true);
+            return strSql;
         }
 
         public static void Insert(string[] arrField, string[] arrValue)
@@ -195,8 +195,8 @@ namespace galdeLia
             string[] arrFieldType = Regex.Split(strFieldType, "╁@╁");
 
             arrValue = clsCommon.sqlValue(arrValue, arrFieldType);
-            string strErr = clsService.UpdateTable(arrField, arrValue, strWhere, "BbsChild", true);
-            return strErr;
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "BbsChild", true);
+            return strSql;
         }
 
         public static System.Data.DataTable getDtb(string strTableName, string strWhere, string strFile)

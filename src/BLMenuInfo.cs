@@ -84,8 +84,8 @@ namespace galdeLia
 
             //处理arrValue中的空值
             arrValue = clsCommon.sqlValue(arrValue, arrKind);
-            string IsOk = clsService.InsertTable(arrField, arrValue, "MenuInfo", true);
-            return IsOk;
+            string strSql = clsService.InsertTable(arrField, arrValue, "MenuInfo", true);
+            return strSql;
         }
 
         /// <summary>
@@ -200,8 +200,8 @@ namespace galdeLia
 
             //处理arrValue中的空值
             arrValue = clsCommon.sqlValue(arrValue, arrKind);
-            string IsOk = clsService.UpdateTable(arrField, arrValue, strWhere, "MenuInfo", true);
-            return IsOk;
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "MenuInfo", true);
+            return strSql;
         }
 
         //获取记录集

@@ -83,9 +83,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.InsertTable(arrField, arrValue, "OnlinePay", true);
+            string strSql = clsService.InsertTable(arrField, arrValue, "OnlinePay", true);
 
-            return errmsg;
+            return strSql;
 
         }
         /// <summary>
@@ -199,9 +199,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "OnlinePay", true);
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "OnlinePay", true);
 
-            return errmsg;
+            return strSql;
 
         }
         #endregion

@@ -39,11 +39,11 @@ namespace galdeLia
             string[] arrValue = Regex.Split(strValue, "╁@╁");
             string[] arrType = Regex.Split(strType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrType);
-            string intReturn = clsService.InsertTable(arrField, arrValue, "Prepaid");
-            if (intReturn != "ok")
+            string strReturn = clsService.InsertTable(arrField, arrValue, "Prepaid");
+            if (strReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.LogContent = clsCommon.FilterHTML(strReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);
@@ -85,11 +85,11 @@ namespace galdeLia
         /// </summary>
         public static void Insert(string[] arrField, string[] arrValue)
         {
-            string intReturn = clsService.InsertTable(arrField,arrValue,"Prepaid");
-            if (intReturn != "ok")
+            string strReturn = clsService.InsertTable(arrField,arrValue,"Prepaid");
+            if (strReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.LogContent = clsCommon.FilterHTML(strReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);
@@ -100,11 +100,11 @@ namespace galdeLia
 		/// </summary>
 		public static void Update(string[] arrField,string[] arrValue,string strWhere)
         {
-            string intReturn = clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
-            if (intReturn != "ok")
+            string strReturn = clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
+            if (strReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.LogContent = clsCommon.FilterHTML(strReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);
@@ -138,11 +138,11 @@ namespace galdeLia
            string[] arrValue = Regex.Split(strValue, "╁@╁");
            string[] arrType = Regex.Split(strType, "╁@╁");
            arrValue = clsCommon.sqlValue(arrValue, arrType);
-            string intReturn = clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
-            if (intReturn != "ok")
+            string strReturn = clsService.UpdateTable(arrField, arrValue, strWhere, "Prepaid");
+            if (strReturn != "ok")
             {
                 Md_System_Log mLog = new Md_System_Log();
-                mLog.LogContent = clsCommon.FilterHTML(intReturn.Substring(2));
+                mLog.LogContent = clsCommon.FilterHTML(strReturn.Substring(2));
                 mLog.Logtype = 1;
                 mLog.UserId = 0;
                 BLSystem_Log.Insert(mLog);

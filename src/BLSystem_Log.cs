@@ -73,9 +73,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.InsertTable(arrField, arrValue, "System_Log", true);
+            string strSql = clsService.InsertTable(arrField, arrValue, "System_Log", true);
 
-            return errmsg;
+            return strSql;
 
         }
         /// <summary>
@@ -163,9 +163,9 @@ namespace galdeLia
             string[] arrValueType = Regex.Split(strCloumnType, "╁@╁");
             arrValue = clsCommon.sqlValue(arrValue, arrValueType);
 
-            string errmsg = clsService.UpdateTable(arrField, arrValue, strWhere, "System_Log", true);
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "System_Log", true);
 
-            return errmsg;
+            return strSql;
 
         }
         #endregion

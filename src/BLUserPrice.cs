@@ -85,8 +85,8 @@ namespace galdeLia
 
             //处理arrValue中的空值
             arrValue = clsCommon.sqlValue(arrValue, arrKind);
-            string IsOk = clsService.InsertTable(arrField, arrValue, "UserPrice", true);
-            return IsOk;
+            string strSql = clsService.InsertTable(arrField, arrValue, "UserPrice", true);
+            return strSql;
         }
 
         /// <summary>
@@ -201,8 +201,8 @@ namespace galdeLia
 
             //处理arrValue中的空值
             arrValue = clsCommon.sqlValue(arrValue, arrKind);
-            string IsOk = clsService.UpdateTable(arrField, arrValue, strWhere, "UserPrice", true);
-            return IsOk;
+            string strSql = clsService.UpdateTable(arrField, arrValue, strWhere, "UserPrice", true);
+            return strSql;
         }
 
         //获取记录集
